@@ -30,24 +30,28 @@ public class AdCaller : MonoBehaviour {
 		if (PlayerPrefs.GetInt("Pause") == 1) {
 			if(interstitial.IsLoaded()){
 			interstitial.Show();
+				ShowInt ();
 			}
 			PlayerPrefs.SetInt ("Pause", 0);
 		}
 		if (PlayerPrefs.GetInt("GameOverAd") == 1) {
 			if(interstitial.IsLoaded()){
 			interstitial.Show();
+				ShowInt ();
 			}
 			PlayerPrefs.SetInt ("GameOverAd", 0);
 		}
 		if (PlayerPrefs.GetInt("LevelCompleteAd") == 1) {
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
+				ShowInt ();
 			}
 			PlayerPrefs.SetInt ("LevelCompleteAd", 0);
 		}
 		if (PlayerPrefs.GetInt("ShowAd") == 1) {
 			if(interstitial.IsLoaded()){
 			interstitial.Show();
+				ShowInt ();
 			}
 			PlayerPrefs.SetInt ("ShowAd", 0);
 		}
