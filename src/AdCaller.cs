@@ -12,9 +12,9 @@ public class AdCaller : MonoBehaviour {
 		if (Application.loadedLevel == 0) {
 			PlayerPrefs.SetInt ("HideB", 0);
 		}
-		ShowInt ();
+		LoadInterstitial ();
 	}
-	void ShowInt() {
+	void LoadInterstitial() {
 		interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		AdRequest request = new AdRequest.Builder().Build();
 		interstitial.LoadAd(request);
@@ -30,28 +30,28 @@ public class AdCaller : MonoBehaviour {
 		if (PlayerPrefs.GetInt("Pause") == 1) {
 			if(interstitial.IsLoaded()){
 			interstitial.Show();
-				ShowInt ();
+				LoadInterstitial ();
 			}
 			PlayerPrefs.SetInt ("Pause", 0);
 		}
 		if (PlayerPrefs.GetInt("GameOverAd") == 1) {
 			if(interstitial.IsLoaded()){
 			interstitial.Show();
-				ShowInt ();
+				LoadInterstitial ();
 			}
 			PlayerPrefs.SetInt ("GameOverAd", 0);
 		}
 		if (PlayerPrefs.GetInt("LevelCompleteAd") == 1) {
 			if(interstitial.IsLoaded()){
 				interstitial.Show();
-				ShowInt ();
+				LoadInterstitial ();
 			}
 			PlayerPrefs.SetInt ("LevelCompleteAd", 0);
 		}
 		if (PlayerPrefs.GetInt("ShowAd") == 1) {
 			if(interstitial.IsLoaded()){
 			interstitial.Show();
-				ShowInt ();
+				LoadInterstitial ();
 			}
 			PlayerPrefs.SetInt ("ShowAd", 0);
 		}
